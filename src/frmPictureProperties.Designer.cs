@@ -29,13 +29,9 @@ namespace Filters
         private void InitializeComponent()
         {
             this.bOK = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
             this.lblFileName = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
             this.lblSize = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
             this.lblPixelFormat = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
             this.lblResolution = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
@@ -49,73 +45,37 @@ namespace Filters
             this.bOK.UseVisualStyleBackColor = true;
             this.bOK.Click += new System.EventHandler(this.bOK_Click);
             // 
-            // label1
-            // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 12);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(51, 13);
-            this.label1.TabIndex = 1;
-            this.label1.Text = "Fájlnév:";
-            // 
             // lblFileName
             // 
             this.lblFileName.AutoSize = true;
-            this.lblFileName.Location = new System.Drawing.Point(120, 12);
+            this.lblFileName.Location = new System.Drawing.Point(12, 12);
             this.lblFileName.Name = "lblFileName";
             this.lblFileName.Size = new System.Drawing.Size(0, 13);
-            this.lblFileName.TabIndex = 2;
-            // 
-            // label2
-            // 
-            this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(12, 37);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(39, 13);
-            this.label2.TabIndex = 3;
-            this.label2.Text = "Méret:";
+            this.lblFileName.TabIndex = 1;
             // 
             // lblSize
             // 
             this.lblSize.AutoSize = true;
-            this.lblSize.Location = new System.Drawing.Point(120, 37);
+            this.lblSize.Location = new System.Drawing.Point(12, 37);
             this.lblSize.Name = "lblSize";
             this.lblSize.Size = new System.Drawing.Size(0, 13);
-            this.lblSize.TabIndex = 4;
-            // 
-            // label3
-            // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(12, 62);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(105, 13);
-            this.label3.TabIndex = 5;
-            this.label3.Text = "Képpont formátum:";
+            this.lblSize.TabIndex = 2;
             // 
             // lblPixelFormat
             // 
             this.lblPixelFormat.AutoSize = true;
-            this.lblPixelFormat.Location = new System.Drawing.Point(120, 62);
+            this.lblPixelFormat.Location = new System.Drawing.Point(12, 62);
             this.lblPixelFormat.Name = "lblPixelFormat";
             this.lblPixelFormat.Size = new System.Drawing.Size(0, 13);
-            this.lblPixelFormat.TabIndex = 6;
-            // 
-            // label4
-            // 
-            this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(12, 87);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(63, 13);
-            this.label4.TabIndex = 7;
-            this.label4.Text = "Felbontás:";
+            this.lblPixelFormat.TabIndex = 3;
             // 
             // lblResolution
             // 
             this.lblResolution.AutoSize = true;
-            this.lblResolution.Location = new System.Drawing.Point(120, 87);
+            this.lblResolution.Location = new System.Drawing.Point(12, 87);
             this.lblResolution.Name = "lblResolution";
             this.lblResolution.Size = new System.Drawing.Size(0, 13);
-            this.lblResolution.TabIndex = 8;
+            this.lblResolution.TabIndex = 4;
             // 
             // frmPictureProperties
             // 
@@ -123,13 +83,9 @@ namespace Filters
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(344, 153);
             this.Controls.Add(this.lblResolution);
-            this.Controls.Add(this.label4);
             this.Controls.Add(this.lblPixelFormat);
-            this.Controls.Add(this.label3);
             this.Controls.Add(this.lblSize);
-            this.Controls.Add(this.label2);
             this.Controls.Add(this.lblFileName);
-            this.Controls.Add(this.label1);
             this.Controls.Add(this.bOK);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -145,13 +101,9 @@ namespace Filters
         #endregion
 
         private System.Windows.Forms.Button bOK;
-        private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lblFileName;
-        private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lblSize;
-        private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label lblPixelFormat;
-        private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label lblResolution;
     }
 }

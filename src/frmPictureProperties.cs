@@ -12,10 +12,10 @@ namespace Filters
         public frmPictureProperties(string fileName, Bitmap bitmap)
         {
             InitializeComponent();
-            lblFileName.Text = fileName;
-            lblSize.Text = bitmap.Width + " × " + bitmap.Height + " képpont";
-            lblPixelFormat.Text = bitmap.PixelFormat.ToString();
-            lblResolution.Text = bitmap.HorizontalResolution + " × " + bitmap.VerticalResolution + " dpi";
+            lblFileName.Text = "Fájlnév: " + fileName;
+            lblSize.Text = "Méret: " + bitmap.Width + " × " + bitmap.Height + " képpont";
+            lblPixelFormat.Text = "Képpont formátum: " + bitmap.PixelFormat;
+            lblResolution.Text = "Felbontás: " + bitmap.HorizontalResolution + " × " + bitmap.VerticalResolution + " dpi";
         }
 
         private void bOK_Click(object sender, EventArgs e)

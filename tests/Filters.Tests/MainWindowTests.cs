@@ -93,12 +93,13 @@ namespace Filters.Tests
 
                 MainWindow.Answer(() => w.Click("miPictureProperties"), f =>
                 {
-                    foreach (string label in new[] { "lblFileName", "lblSize", "lblPixelFormat" })
+                    foreach (string label in new[] { "lblFileName", "lblSize", "lblPixelFormat", "lblResolution" })
                         shown += f.Controls.Find(label, true)[0].Text + ";";
                     MainWindow.Press("bOK")(f);
                 });
 
-                Assert.Equal(file + ";20 × 10 képpont;Format24bppRgb;", shown);
+                Assert.Equal("Fájlnév: " + file + ";Méret: 20 × 10 képpont;Képpont formátum: Format24bppRgb;Felbontás: " + w.Shown.HorizontalResolution
+                    + " × " + w.Shown.VerticalResolution + " dpi;", shown);
             }
         }
 
