@@ -150,13 +150,14 @@ namespace Filters
 		{
 			try
 			{
-				origPicture = Image.FromFile(fileName);
+				Image picture = Image.FromFile(fileName);
 
 				// Only 24-bit and 32-bit RGB pictures are accepted. Any other pixel format ends in
-				// the error box below, and bM and the display stay as they were.
-				if (origPicture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb
-					&& origPicture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format32bppRgb)
+				// the error box below, and origPicture, bM and the display stay as they were.
+				if (picture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb
+					&& picture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format32bppRgb)
 					throw new Exception("Nem 24 bites vagy 32 bites rgb képformátum.");
+				origPicture = picture;
 
 				// A clone, so that filters can change bM while origPicture keeps the original
 				// pixels.

@@ -28,9 +28,9 @@ namespace Filters.Tests
         {
             using (MainWindow w = new MainWindow())
             {
-                Bitmap picture = MainWindow.Coordinates(20, 10).Clone(new Rectangle(0, 0, 20, 10), format);
-                string file = w.Open(picture, "open." + type, type == "bmp" ? ImageFormat.Bmp : ImageFormat.Jpeg);
+                string file = w.Open(new Bitmap(20, 10, format), "open." + type, type == "bmp" ? ImageFormat.Bmp : ImageFormat.Jpeg);
 
+                Assert.Equal(format, w.Shown.PixelFormat);
                 Assert.Equal(new Size(20, 10), w.Shown.Size);
                 Assert.Equal(file, w.Get<ToolStripStatusLabel>("lblFileName").Text);
                 Assert.True(w.Get<ToolStripMenuItem>("miEdit").Enabled);
@@ -62,6 +62,8 @@ namespace Filters.Tests
                 Assert.All(seen, text => Assert.StartsWith("Hibás képfájl!", text));
                 Assert.Same(shown, w.Shown);
                 Assert.Equal(file, w.Get<ToolStripStatusLabel>("lblFileName").Text);
+                w.Click("miPictureUndo");
+                Assert.Equal(new Size(20, 10), w.Shown.Size);
             }
         }
 
