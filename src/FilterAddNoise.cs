@@ -53,6 +53,7 @@ namespace Filters
             int stride = destData.Stride;
             int w = destData.Width, h = destData.Height;
             int progressStep = Math.Max(1, h / 10);
+
             // A fixed seed, as in FilterDiffusion, so the preview and the final render match.
             Random rnd = new Random(42);
             for (int dy = 0; dy < h; dy++)

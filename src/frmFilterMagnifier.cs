@@ -30,7 +30,8 @@ namespace Filters
         {
             try
             {
-                filter.RenderImage(Convert.ToInt32(textX.Text), Convert.ToInt32(textY.Text), Convert.ToInt32(textRadius.Text), Convert.ToInt32(textFactor.Text));
+                filter.RenderImage(Convert.ToInt32(textX.Text), Convert.ToInt32(textY.Text),
+                                   Convert.ToInt32(textRadius.Text), Convert.ToInt32(textFactor.Text));
                 this.DialogResult = DialogResult.OK;
             }
             catch { MessageBox.Show("Hibás mezőkitöltés!"); }
@@ -40,7 +41,8 @@ namespace Filters
         {
             try
             {
-                filter.RenderImage(Convert.ToInt32(textX.Text), Convert.ToInt32(textY.Text), Convert.ToInt32(textRadius.Text), Convert.ToInt32(textFactor.Text));
+                filter.RenderImage(Convert.ToInt32(textX.Text), Convert.ToInt32(textY.Text),
+                                   Convert.ToInt32(textRadius.Text), Convert.ToInt32(textFactor.Text));
             }
             catch { MessageBox.Show("Hibás mezőkitöltés!"); }
         }

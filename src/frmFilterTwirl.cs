@@ -50,7 +50,8 @@ namespace Filters
         {
             try
             {
-                filter.RenderImage(Convert.ToInt32(textX.Text), Convert.ToInt32(textY.Text), Convert.ToInt32(textRadius.Text), Convert.ToInt32(textAngle.Text));
+                filter.RenderImage(Convert.ToInt32(textX.Text), Convert.ToInt32(textY.Text),
+                                   Convert.ToInt32(textRadius.Text), Convert.ToInt32(textAngle.Text));
                 this.DialogResult = DialogResult.OK;
             }
             catch { MessageBox.Show("Hibás mezőkitöltés!"); }
@@ -60,7 +61,8 @@ namespace Filters
         {
             try
             {
-                filter.RenderImage(Convert.ToInt32(textX.Text), Convert.ToInt32(textY.Text), Convert.ToInt32(textRadius.Text), Convert.ToInt32(textAngle.Text));
+                filter.RenderImage(Convert.ToInt32(textX.Text), Convert.ToInt32(textY.Text),
+                                   Convert.ToInt32(textRadius.Text), Convert.ToInt32(textAngle.Text));
             }
             catch { MessageBox.Show("Hibás mezőkitöltés!"); }
         }
