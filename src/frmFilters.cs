@@ -157,10 +157,13 @@ namespace Filters
 				if (picture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb
 					&& picture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format32bppRgb)
 					throw new Exception("Nem 24 bites vagy 32 bites rgb képformátum.");
+				// The former pictures are disposed, so that they hold no file and no GDI memory.
+				if (origPicture != null) origPicture.Dispose();
 				origPicture = picture;
 
 				// A clone, so that filters can change bM while origPicture keeps the original
 				// pixels.
+				if (bM != null) bM.Dispose();
 				bM = (Bitmap)origPicture.Clone();
 				pictureBox.Image = bM;
 				//Képméret beállítása
@@ -376,11 +379,14 @@ namespace Filters
 				{
 					// Goes through the same format check and set-up as loadPicture, but shows a
 					// fixed label in place of a file name.
-					origPicture = Clipboard.GetImage();
-					if (origPicture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb
-						&& origPicture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format32bppRgb)
+					Image picture = Clipboard.GetImage();
+					if (picture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format24bppRgb
+						&& picture.PixelFormat != System.Drawing.Imaging.PixelFormat.Format32bppRgb)
 						throw new Exception("Nem 24 bites vagy 32 bites rgb képformátum.");
+					if (origPicture != null) origPicture.Dispose();
+					origPicture = picture;
 
+					if (bM != null) bM.Dispose();
 					bM = (Bitmap)origPicture.Clone();
 					pictureBox.Image = bM;
 					//Képméret beállítása
