@@ -3,6 +3,11 @@ using System;
 namespace Filters
 {
     /// <summary>
+    /// Carries progress updates and the final elapsed time.
+    /// </summary>
+    public delegate void ProgressEventHandler(object sender, ProgressEventArgs e);
+
+    /// <summary>
     /// A szűrő haladása (0-tól 1-ig) és az állapotsorba kiírt üzenet.
     /// </summary>
     public class ProgressEventArgs : EventArgs
