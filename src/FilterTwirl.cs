@@ -69,21 +69,21 @@ namespace Filters
                 for (int dx = 0; dx < destData.Width; dx++)
                 {
                     int x2, y2;
-                    int rout = (x - dx) * (x - dx) + (y - dy) * (y - dy);
+                    int distSquared = (x - dx) * (x - dx) + (y - dy) * (y - dy);
 
-                    double dist = Math.Sqrt(rout);
+                    double dist = Math.Sqrt(distSquared);
                     // Scales the rotation linearly with distance from the centre. At dist = 0 it
                     // is the full angle; at dist = r/2 it is half. If r is 0 this divides by zero,
                     // giving a NaN or infinite angle.
                     double rangle = angle * (r - dist) / r;
 
                     // Compares squared distances, so the square root only matters for the angle.
-                    if (rout < r * r)
+                    if (distSquared < r * r)
                     {
                         // Rotates the offset from the centre and truncates it to an integer, so
                         // there is no interpolation.
-                        x2 = (x + (int)((((double)(dx - x)) * Math.Cos(rangle) - ((double)(dy - y)) * Math.Sin(rangle))));
-                        y2 = (y + (int)((((double)(dx-x)) * Math.Sin(rangle) + ((double)(dy - y)) * Math.Cos(rangle))));
+                        x2 = x + (int)((dx - x) * Math.Cos(rangle) - (dy - y) * Math.Sin(rangle));
+                        y2 = y + (int)((dx - x) * Math.Sin(rangle) + (dy - y) * Math.Cos(rangle));
                         if (x2 >= 0 && x2 < destData.Width && y2 >= 0 && y2 < destData.Height)
                         {
                             dest[0] = srcs[y2 * stride + x2 * 3];
